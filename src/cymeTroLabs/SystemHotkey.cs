@@ -59,23 +59,21 @@ namespace cymeTroLabs.SystemHotkey
         {
             Unregister();
             if (disposing)
-                window.DestroyHandle();
+                window.Dispose();
             base.Dispose(disposing);
         }
 
         /// <summary>
         /// The hidden window that receives WM_HOTKEY.
         /// </summary>
-        class HotkeyWindow : NativeWindow
+        class HotkeyWindow : Control
         {
             readonly SystemHotkey owner;
 
             public HotkeyWindow(SystemHotkey owner)
             {
                 this.owner = owner;
-                CreateParams cp = new CreateParams();
-                cp.Caption = "SystemHotkey";
-                CreateHandle(cp);
+                CreateHandle();
             }
 
             protected override void WndProc(ref Message m)
