@@ -53,7 +53,7 @@ namespace zenleTix.Tests
                 Assert.Equal("International", stored.DigitsFormat);
                 Assert.True(stored.WindowsStartup);
                 Assert.Equal(Application.ExecutablePath, Registry.CurrentUser.OpenSubKey(RunKey).GetValue("zenleTix"));
-                using (formIME next = new formIME())
+                using (formIME next = Host.Open())
                     Assert.True(Host.Item(next, "walkmanChanakya").Checked);
 
                 dialog = new zenleTix.Settings.GeneralSettingsForm();

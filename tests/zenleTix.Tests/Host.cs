@@ -67,10 +67,21 @@ namespace zenleTix.Tests
             Properties.Settings.Default.FormLA = "Simple";
             Properties.Settings.Default.FormSHA = "Simple";
             Properties.Settings.Default.FormTRA = "Simple";
-            formIME form = new formIME();
+            formIME form = Open();
             // Space ends whatever syllable an earlier test left in the layouts' shared state.
             Type(Keys.Space);
             Sent.Clear();
+            return form;
+        }
+
+        /// <summary>
+        /// A new main form whose tray icon goes with it, as the Exit item does; Dispose alone
+        /// leaves the icon in the tray and the process does not end.
+        /// </summary>
+        public static formIME Open()
+        {
+            formIME form = new formIME();
+            form.Disposed += (sender, e) => Field<NotifyIcon>(form, "SysTrayIcon").Dispose();
             return form;
         }
 
