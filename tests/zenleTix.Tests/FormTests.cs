@@ -31,8 +31,7 @@ namespace zenleTix.Tests
         {
             using (formIME form = Host.NewForm("Unicode"))
             {
-                Action<MouseButtons> click = button => form.GetType().GetMethod("SysTrayIcon_MouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(form, new object[] { form, new MouseEventArgs(button, 1, 0, 0, 0) });
+                Action<MouseButtons> click = button => Host.Call(form, "SysTrayIcon_MouseClick", form, new MouseEventArgs(button, 1, 0, 0, 0));
                 click(MouseButtons.Right);
                 Assert.True(Host.Type(Keys.K));
                 click(MouseButtons.Left);
@@ -45,8 +44,7 @@ namespace zenleTix.Tests
                 object hotkey = Host.Field<object>(form, "systemHotkey");
                 Control window = Host.Field<Control>(hotkey, "window");
                 Message hotkeyMessage = Message.Create(window.Handle, 0x0312, (IntPtr)1, IntPtr.Zero);
-                Action press = () => window.GetType().GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(window, new object[] { hotkeyMessage });
+                Action press = () => Host.Call(window, "WndProc", hotkeyMessage);
                 press();
                 Assert.False(Host.Type(Keys.K));
                 press();

@@ -90,6 +90,12 @@ namespace zenleTix.Tests
             return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
+        /// <summary>Calls a private method of the form or control, as its event would.</summary>
+        public static void Call(object owner, string name, params object[] arguments)
+        {
+            owner.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, arguments);
+        }
+
         public static ToolStripMenuItem Item(formIME form, string name)
         {
             return Field<ToolStripMenuItem>(form, name + "ToolStripMenuItem");
