@@ -1161,9 +1161,9 @@ namespace zenleTix.Fonts
                         }
                         break;
 
-                    case Keys.Y:            SendKeys.Send("^Y"); break;
-                    case Keys.Z:            SendKeys.Send("^Z"); break;
-                    case Keys.V:            SendKeys.Send("^V"); break;
+                    case Keys.Y:            SendKeys.Send("^y"); break;
+                    case Keys.Z:            SendKeys.Send("^z"); break;
+                    case Keys.V:            SendKeys.Send("^v"); break;
                     case Keys.Oemcomma: SendKeys.Send(","); LastStringSent = ","; break;
                     case Keys.OemPeriod:            SendKeys.Send("."); LastStringSent = "."; break;
                     case Keys.OemQuestion:

@@ -559,13 +559,13 @@ namespace zenleTix.Fonts
                     //Fourth Row   
                     case Keys.Z:             SendKeys.Send(""); LastStringSent = ""; break;                        
                     case Keys.X:
-                        // With a trailing reph the sign uses its combined glyph. It is appended to
-                        // the recorded syllable instead of replacing it.
+                        // With a trailing reph the sign uses its combined glyph. It takes the reph's
+                        // place in the recorded syllable.
                         if (LastStringSent.Length >= 1 && LastStringSent.Substring(LastStringSent.Length - 1, 1) == "Z")
                         {
                             SendKeys.Send("{BS}");
                             SendKeys.Send("±");
-                            LastStringSent += "±";
+                            LastStringSent = LastStringSent.Substring(0, LastStringSent.Length - 1) + "±";
                         }
                         else
                         {
@@ -1268,8 +1268,8 @@ namespace zenleTix.Fonts
                     case Keys.I:            SendKeys.Send(""); LastStringSent = ""; break;
                     case Keys.O:            SendKeys.Send(""); LastStringSent = ""; break;
                     case Keys.P:            SendKeys.Send(""); LastStringSent = ""; break;
-                    // This records "<{+}" with the braces, not the "<+" that appears on screen.
-                    case Keys.OemOpenBrackets:       SendKeys.Send("<{+}"); LastStringSent = "<{+}"; break;
+                    // This records the "<+" that appears on screen, without the braces.
+                    case Keys.OemOpenBrackets:       SendKeys.Send("<{+}"); LastStringSent = "<+"; break;
                     case Keys.OemCloseBrackets:           SendKeys.Send(""); LastStringSent = ""; break;
 
                     //Third Row
@@ -1402,9 +1402,8 @@ namespace zenleTix.Fonts
                     // OemQuotes case matches.
                     case "षk": SendKeys.Send("{BS}"); LastStringSent = "ष्"; ContinuousHalfVarnas += "" + Convert.ToChar(34); break;
                     case ";": SendKeys.Send("{BS}"); SendKeys.Send("Õ"); LastStringSent = "Õ"; ContinuousHalfVarnas += "Õ"; break;
-                    // This records "Õ{+}" with the braces, while ContinuousHalfVarnas gets the
-                    // three characters "Õ+".
-                    case "Õ+k": SendKeys.Send("{BS}"); LastStringSent = "Õ{+}"; ContinuousHalfVarnas += "Õ+"; break;
+                    // Both record the two characters "Õ+" on screen, without the braces.
+                    case "Õ+k": SendKeys.Send("{BS}"); LastStringSent = "Õ+"; ContinuousHalfVarnas += "Õ+"; break;
                     case "Ùk": SendKeys.Send("{BS}"); LastStringSent = "Ù"; ContinuousHalfVarnas += "Ù"; break;
                     case "Â":       SendKeys.Send("{BS}"); SendKeys.Send("UU"); LastStringSent = "UU"; ContinuousHalfVarnas += "UU"; break;
                     // Only the trailing "d" is replaced. The whole three-character group is
@@ -1480,9 +1479,9 @@ namespace zenleTix.Fonts
                         }
                         break;
 
-                    case Keys.Y:            SendKeys.Send("^Y"); break;
-                    case Keys.Z:            SendKeys.Send("^Z"); break;
-                    case Keys.V:            SendKeys.Send("^V"); break;
+                    case Keys.Y:            SendKeys.Send("^y"); break;
+                    case Keys.Z:            SendKeys.Send("^z"); break;
+                    case Keys.V:            SendKeys.Send("^v"); break;
                     case Keys.Oemcomma: SendKeys.Send("{]}"); LastStringSent = "]"; break;
                     case Keys.OemPeriod:            SendKeys.Send("-"); LastStringSent = "-"; break;
                     case Keys.OemQuestion:                                              

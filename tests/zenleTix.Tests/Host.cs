@@ -54,6 +54,12 @@ namespace zenleTix.Tests
             StubPressKey((int)modifier, 0);
         }
 
+        /// <summary>Presses the key and keeps it down, as a second modifier under Hold.</summary>
+        public static void Down(Keys key)
+        {
+            StubPressKey((int)key, 1);
+        }
+
         public static bool KeyUp(Keys key)
         {
             return StubPressKey((int)key, 0) != IntPtr.Zero;

@@ -29,8 +29,13 @@ namespace zenleTix.Tests
         {
             using (formIME form = Host.NewForm("Krutidev"))
             {
-                Host.Type(Keys.K, Keys.F, Keys.Space, Keys.K, Keys.D, Keys.L, Keys.Space, Keys.J, Keys.D, Keys.K);
-                Assert.Equal("fd ä dZ", Host.Screen());
+                Host.Type(Keys.K, Keys.F, Keys.Space, Keys.K, Keys.D, Keys.L, Keys.Space, Keys.J, Keys.D, Keys.K, Keys.Space);
+                // AltGr+Shift+[ gives "<+", which the short-i sign then moves past.
+                Host.Down(Keys.RMenu);
+                Host.Hold(Keys.LShiftKey, Keys.OemOpenBrackets);
+                Host.KeyUp(Keys.RMenu);
+                Host.Type(Keys.F);
+                Assert.Equal("fd ä dZ f<+", Host.Screen());
             }
         }
 
@@ -46,7 +51,13 @@ namespace zenleTix.Tests
                 Settings.Default.FormTRA = "Traditional";
                 Host.Type(Keys.N);
                 Host.Hold(Keys.LShiftKey, Keys.M, Keys.D6);
-                Assert.Equal("fd Ø dZ y'k=kÇÀkË", Host.Screen());
+                // AltGr+Shift+[ gives "<+"; its half form joins the next letter before the short-i sign.
+                Host.Type(Keys.Space);
+                Host.Down(Keys.RMenu);
+                Host.Hold(Keys.LShiftKey, Keys.OemOpenBrackets);
+                Host.KeyUp(Keys.RMenu);
+                Host.Type(Keys.D, Keys.K, Keys.F);
+                Assert.Equal("fd Ø dZ y'k=kÇÀkË f<+~d", Host.Screen());
             }
         }
 
@@ -80,6 +91,17 @@ namespace zenleTix.Tests
                 {
                     Host.Type(Keys.O, Keys.D, Keys.B, Keys.Space, Keys.J, Keys.D, Keys.K, Keys.D, Keys.L, Keys.Space, Keys.J, Keys.D, Keys.K, Keys.F);
                     Assert.Equal(expected[i], Host.Screen());
+                }
+        }
+
+        [Fact]
+        public void CtrlShortcutsReachTheTargetWithoutShift()
+        {
+            foreach (string font in new[] { "Unicode", "Chanakya", "Krutidev", "Walkman-Chanakya" })
+                using (formIME form = Host.NewForm(font))
+                {
+                    Host.Hold(Keys.LControlKey, Keys.Z, Keys.Y, Keys.V);
+                    Assert.Equal(new[] { "^z", "^y", "^v" }, Host.Sent);
                 }
         }
 
