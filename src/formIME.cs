@@ -215,6 +215,7 @@ namespace zenleTix
             // IMEstate starts true, so the first toggle disables the hook. Disabling is done with
             // gkh.unhook and enabling with gkh.hook, so state and hook must flip together.
             IMEstate = !IMEstate;
+            System.Drawing.Icon oldIcon = SysTrayIcon.Icon;
             if (IMEstate)
             {
                 // The icons are loaded as manifest resources named relative to this form's type.
@@ -234,6 +235,7 @@ namespace zenleTix
                 SysTrayIcon.ShowBalloonTip(1000);
                 gkh.unhook();
             }
+            oldIcon.Dispose();
         }
 
         /// <summary>
@@ -293,21 +295,25 @@ namespace zenleTix
             {
                 UnicodeSymbols UnicodeSymbolsform = new UnicodeSymbols();
                 UnicodeSymbolsform.ShowDialog();
+                UnicodeSymbolsform.Dispose();
             }
             if (chanakyaToolStripMenuItem.Checked)
             {
                 ChanakyaSymbols ChanakyaSymbolsform = new ChanakyaSymbols();
                 ChanakyaSymbolsform.ShowDialog();
+                ChanakyaSymbolsform.Dispose();
             }
             if (krutidevToolStripMenuItem.Checked)
             {
                 KrutidevSymbols KrutidevSymbolssform = new KrutidevSymbols();
                 KrutidevSymbolssform.ShowDialog();
+                KrutidevSymbolssform.Dispose();
             }
             if (walkmanChanakyaToolStripMenuItem.Checked)
             {
                 WalkmanChanakyaSymbols WalkmanChanakyaSymbolsform = new WalkmanChanakyaSymbols();
                 WalkmanChanakyaSymbolsform.ShowDialog();
+                WalkmanChanakyaSymbolsform.Dispose();
             }
         }
 
@@ -366,12 +372,14 @@ namespace zenleTix
         {
             GeneralSettingsForm SettingsForm = new GeneralSettingsForm();
             SettingsForm.ShowDialog();
+            SettingsForm.Dispose();
         }
 
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
             AboutBoxForm AboutForm = new AboutBoxForm();
             AboutForm.ShowDialog();
+            AboutForm.Dispose();
         }
 
         private void visitCymeTroToolStripMenuItem_Click(object sender, EventArgs e)

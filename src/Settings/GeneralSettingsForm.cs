@@ -25,13 +25,17 @@ namespace zenleTix.Settings
         }
 
         /// <summary>
-        /// Frees the designer container only; the registry key handle is not disposed here.
+        /// Frees the designer container and closes the registry key handle.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing && (WinStartupRegKeyPath != null))
+            {
+                WinStartupRegKeyPath.Close();
             }
             base.Dispose(disposing);
         }
