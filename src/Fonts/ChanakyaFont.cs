@@ -88,7 +88,7 @@ namespace zenleTix.Fonts
             {
                 // Records a "ü" lifted for one of the vowel-sign keys (W A Q E S R) so it can be
                 // typed again after the sign.
-                bool isReph2 = false;
+                bool isRephPresent = false;
 
                 if ((KeyCode == Keys.W) || (KeyCode == Keys.A) || (KeyCode == Keys.Q) || (KeyCode == Keys.E) || (KeyCode == Keys.S) || (KeyCode == Keys.R))
                 {
@@ -96,7 +96,7 @@ namespace zenleTix.Fonts
                     {
                         SendKeys.Send("{BS}");
                         LastStringSent = LastStringSent.Substring(0, LastStringSent.Length - 1);
-                        isReph2 = true;
+                        isRephPresent = true;
                     }
                 }
 
@@ -561,11 +561,11 @@ namespace zenleTix.Fonts
                 }
                 // Puts back the reph "ü" lifted before the vowel sign, so it stays last in the
                 // syllable.
-                if (isReph2)
+                if (isRephPresent)
                 {
                     SendKeys.Send("ü");
                     LastStringSent += "ü";
-                    isReph2 = false;
+                    isRephPresent = false;
                 }
 
                 // A plain key ends the half-consonant chain unless it comes straight after a
@@ -1029,7 +1029,7 @@ namespace zenleTix.Fonts
             // checked here, so Ctrl+D also runs this block.
             if (KeyCode == Keys.D && !ShiftDownState && !AltGrDownState)
             {
-                bool isReph2 = false;
+                bool isRephPresent = false;
 
                 // A reph at the end is lifted off first so the halant applies to the consonant. It
                 // is put back afterwards and marked with isLastRephVarnaHalant.
@@ -1037,7 +1037,7 @@ namespace zenleTix.Fonts
                 {
                     SendKeys.Send("{BS}");
                     LastStringSent = LastStringSent.Substring(0, LastStringSent.Length - 1);
-                    isReph2 = true;
+                    isRephPresent = true;
                 }
 
                 switch (LastStringSent)
@@ -1098,11 +1098,11 @@ namespace zenleTix.Fonts
                     default: SendKeys.Send("÷"); LastStringSent += "÷"; ContinuousHalfVarnas += LastStringSent; break;
                 }
 
-                if (isReph2)
+                if (isRephPresent)
                 {
                     SendKeys.Send("ü");
                     LastStringSent += "ü";
-                    isReph2 = false;
+                    isRephPresent = false;
                     // Makes the next key lift the "ü" again, so a consonant typed after the halant
                     // still goes before the reph.
                     isLastRephVarnaHalant = true;

@@ -98,7 +98,7 @@ namespace zenleTix.Fonts
             {
                 // Local to this block. It records a "Z" lifted for one of the vowel-sign keys (W A
                 // Q E S R) so it can be typed again after the sign.
-                bool isReph2 = false;
+                bool isRephPresent = false;
 
                 // These keys add a vowel sign to the current syllable, and the sign has to sit
                 // before a trailing reph "Z".
@@ -108,7 +108,7 @@ namespace zenleTix.Fonts
                     {
                         SendKeys.Send("{BS}");
                         LastStringSent = LastStringSent.Substring(0, LastStringSent.Length - 1);
-                        isReph2 = true;
+                        isRephPresent = true;
                     }
                 }
                 
@@ -742,11 +742,11 @@ namespace zenleTix.Fonts
                 }
                 // Puts back the reph "Z" lifted before the vowel sign, so it stays last in the
                 // syllable.
-                if (isReph2)
+                if (isRephPresent)
                 {
                     SendKeys.Send("Z");
                     LastStringSent += "Z"; 
-                    isReph2 = false;
+                    isRephPresent = false;
                 }
 
                 // A plain key ends the half-consonant chain unless it comes straight after a
@@ -1334,7 +1334,7 @@ namespace zenleTix.Fonts
             // here, so Ctrl+D also runs this block.
             if (KeyCode == Keys.D && !ShiftDownState && !AltGrDownState)
             {
-                bool isReph2 = false;
+                bool isRephPresent = false;
 
                 // A reph at the end is lifted off first so the halant applies to the consonant. It
                 // is put back afterwards and marked with isLastRephVarnaHalant.
@@ -1342,7 +1342,7 @@ namespace zenleTix.Fonts
                 {
                     SendKeys.Send("{BS}");
                     LastStringSent = LastStringSent.Substring(0, LastStringSent.Length - 1);
-                    isReph2 = true;
+                    isRephPresent = true;
                 }
 
                 switch (LastStringSent)
@@ -1416,11 +1416,11 @@ namespace zenleTix.Fonts
                     default: SendKeys.Send("{~}"); LastStringSent += "~"; ContinuousHalfVarnas += LastStringSent; break;
                 }
 
-                if (isReph2)
+                if (isRephPresent)
                 {
                     SendKeys.Send("Z");
                     LastStringSent += "Z";
-                    isReph2 = false;
+                    isRephPresent = false;
                     // Makes the next key lift the "Z" again, so a consonant typed after the halant
                     // still goes before the reph.
                     isLastRephVarnaHalant = true;
