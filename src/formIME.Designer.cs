@@ -74,7 +74,7 @@ namespace zenleTix
             this.aboutToolStripMenuItem,
             this.visitCymeTroToolStripMenuItem,
             this.exitToolStripMenuItem});
-            this.SysTrayMenu.Name = "SysTraMenu";
+            this.SysTrayMenu.Name = "SysTrayMenu";
             this.SysTrayMenu.Size = new System.Drawing.Size(153, 180);
             // 
             // fontToolStripMenuItem

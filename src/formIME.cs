@@ -305,9 +305,9 @@ namespace zenleTix
             }
             if (krutidevToolStripMenuItem.Checked)
             {
-                KrutidevSymbols KrutidevSymbolssform = new KrutidevSymbols();
-                KrutidevSymbolssform.ShowDialog();
-                KrutidevSymbolssform.Dispose();
+                KrutidevSymbols KrutidevSymbolsform = new KrutidevSymbols();
+                KrutidevSymbolsform.ShowDialog();
+                KrutidevSymbolsform.Dispose();
             }
             if (walkmanChanakyaToolStripMenuItem.Checked)
             {
