@@ -17,7 +17,7 @@ namespace zenleTix.Settings
         /// FormClosing share one handle. If the key is missing, OpenSubKey returns null and both
         /// handlers fail.
         /// </summary>
-        Microsoft.Win32.RegistryKey WinStartupRegKeyPath = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true);
+        Microsoft.Win32.RegistryKey WinStartupRegKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true);
 
         public GeneralSettingsForm()
         {
@@ -33,9 +33,9 @@ namespace zenleTix.Settings
             {
                 components.Dispose();
             }
-            if (disposing && (WinStartupRegKeyPath != null))
+            if (disposing && (WinStartupRegKey != null))
             {
-                WinStartupRegKeyPath.Close();
+                WinStartupRegKey.Close();
             }
             base.Dispose(disposing);
         }
@@ -376,7 +376,7 @@ namespace zenleTix.Settings
         {
             // The Run-key check only sets a provisional state; the WindowsStartup setting below
             // always overwrites it, so the saved setting wins over what the registry holds.
-            if (WinStartupRegKeyPath.GetValue("zenleTix") == null)
+            if (WinStartupRegKey.GetValue("zenleTix") == null)
             {
                 this.CheckBoxWinStartup.Checked = false;
             }
@@ -434,13 +434,13 @@ namespace zenleTix.Settings
             if (CheckBoxWinStartup.Checked)
             {
                 //Starting with Winodws on startup
-            WinStartupRegKeyPath.SetValue("zenleTix",
-                                  System.Windows.Forms.Application.ExecutablePath.ToString());
+            WinStartupRegKey.SetValue("zenleTix",
+                                  System.Windows.Forms.Application.ExecutablePath);
             }
             else
             {
                 //Not starting with Windows on startup
-                WinStartupRegKeyPath.DeleteValue("zenleTix", false);
+                WinStartupRegKey.DeleteValue("zenleTix", false);
             }
 
             //save winstartup
