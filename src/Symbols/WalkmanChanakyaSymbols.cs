@@ -62,12 +62,7 @@ namespace zenleTix.Symbols {
 		private System.Windows.Forms.Button buttonSwastik;
 		private System.Windows.Forms.ToolTip toolTipChanakyaSymbols;
 		private System.Windows.Forms.Button buttonMS11;
-		/// <summary>
-		/// Gungkar2, Gungkar3 and Gungkar4 have no button prefix, but their handlers do
-		/// (buttonGungkar2_Click and so on). Renaming one of these fields does not rename its
-		/// handler.
-		/// </summary>
-		private System.Windows.Forms.Button Gungkar2;
+		private System.Windows.Forms.Button buttonGungkar2;
 		private System.Windows.Forms.Button buttonNyubj;
 		private System.Windows.Forms.Button buttonUU_Matra;
 		private System.Windows.Forms.Button buttonU_Matra;
@@ -85,8 +80,8 @@ namespace zenleTix.Symbols {
 		private System.Windows.Forms.Button buttonKA;
 		private System.Windows.Forms.Button buttonTTA;
 		private System.Windows.Forms.Label labelAF;
-		private System.Windows.Forms.Button Gungkar4;
-		private System.Windows.Forms.Button Gungkar3;
+		private System.Windows.Forms.Button buttonGungkar4;
+		private System.Windows.Forms.Button buttonGungkar3;
 		private System.Windows.Forms.Button buttonVocalicLL;
 		private System.Windows.Forms.Button buttonOM2;
 		private System.Windows.Forms.Button buttonVocalicR;
@@ -434,10 +429,10 @@ namespace zenleTix.Symbols {
 			this.groupBoxSanskritSymbols = new System.Windows.Forms.GroupBox();
 			this.buttonVocalicLL = new System.Windows.Forms.Button();
 			this.buttonOM2 = new System.Windows.Forms.Button();
-			this.Gungkar4 = new System.Windows.Forms.Button();
-			this.Gungkar3 = new System.Windows.Forms.Button();
+			this.buttonGungkar4 = new System.Windows.Forms.Button();
+			this.buttonGungkar3 = new System.Windows.Forms.Button();
 			this.buttonNyubj = new System.Windows.Forms.Button();
-			this.Gungkar2 = new System.Windows.Forms.Button();
+			this.buttonGungkar2 = new System.Windows.Forms.Button();
 			this.buttonGungkar1 = new System.Windows.Forms.Button();
 			this.buttonSwastik = new System.Windows.Forms.Button();
 			this.buttonUdatta = new System.Windows.Forms.Button();
@@ -797,10 +792,10 @@ namespace zenleTix.Symbols {
 			// 
 			this.groupBoxSanskritSymbols.Controls.Add(this.buttonVocalicLL);
 			this.groupBoxSanskritSymbols.Controls.Add(this.buttonOM2);
-			this.groupBoxSanskritSymbols.Controls.Add(this.Gungkar4);
-			this.groupBoxSanskritSymbols.Controls.Add(this.Gungkar3);
+			this.groupBoxSanskritSymbols.Controls.Add(this.buttonGungkar4);
+			this.groupBoxSanskritSymbols.Controls.Add(this.buttonGungkar3);
 			this.groupBoxSanskritSymbols.Controls.Add(this.buttonNyubj);
-			this.groupBoxSanskritSymbols.Controls.Add(this.Gungkar2);
+			this.groupBoxSanskritSymbols.Controls.Add(this.buttonGungkar2);
 			this.groupBoxSanskritSymbols.Controls.Add(this.buttonGungkar1);
 			this.groupBoxSanskritSymbols.Controls.Add(this.buttonSwastik);
 			this.groupBoxSanskritSymbols.Controls.Add(this.buttonUdatta);
@@ -842,29 +837,29 @@ namespace zenleTix.Symbols {
 			this.buttonOM2.UseVisualStyleBackColor = true;
 			this.buttonOM2.Click += new System.EventHandler(this.buttonOM2_Click);
 			// 
-			// Gungkar4
+			// buttonGungkar4
 			// 
-			this.Gungkar4.AutoSize = true;
-			this.Gungkar4.Location = new System.Drawing.Point(253, 58);
-			this.Gungkar4.Name = "Gungkar4";
-			this.Gungkar4.Size = new System.Drawing.Size(60, 23);
-			this.Gungkar4.TabIndex = 14;
-			this.Gungkar4.Text = "गुँकार- ४";
-			this.toolTipChanakyaSymbols.SetToolTip(this.Gungkar4, "वैदिक चिह्न गुँकार");
-			this.Gungkar4.UseVisualStyleBackColor = true;
-			this.Gungkar4.Click += new System.EventHandler(this.buttonGungkar4_Click);
+			this.buttonGungkar4.AutoSize = true;
+			this.buttonGungkar4.Location = new System.Drawing.Point(253, 58);
+			this.buttonGungkar4.Name = "buttonGungkar4";
+			this.buttonGungkar4.Size = new System.Drawing.Size(60, 23);
+			this.buttonGungkar4.TabIndex = 14;
+			this.buttonGungkar4.Text = "गुँकार- ४";
+			this.toolTipChanakyaSymbols.SetToolTip(this.buttonGungkar4, "वैदिक चिह्न गुँकार");
+			this.buttonGungkar4.UseVisualStyleBackColor = true;
+			this.buttonGungkar4.Click += new System.EventHandler(this.buttonGungkar4_Click);
 			// 
-			// Gungkar3
+			// buttonGungkar3
 			// 
-			this.Gungkar3.AutoSize = true;
-			this.Gungkar3.Location = new System.Drawing.Point(187, 58);
-			this.Gungkar3.Name = "Gungkar3";
-			this.Gungkar3.Size = new System.Drawing.Size(60, 23);
-			this.Gungkar3.TabIndex = 13;
-			this.Gungkar3.Text = "गुँकार- ३";
-			this.toolTipChanakyaSymbols.SetToolTip(this.Gungkar3, "वैदिक चिह्न गुँकार");
-			this.Gungkar3.UseVisualStyleBackColor = true;
-			this.Gungkar3.Click += new System.EventHandler(this.buttonGungkar3_Click);
+			this.buttonGungkar3.AutoSize = true;
+			this.buttonGungkar3.Location = new System.Drawing.Point(187, 58);
+			this.buttonGungkar3.Name = "buttonGungkar3";
+			this.buttonGungkar3.Size = new System.Drawing.Size(60, 23);
+			this.buttonGungkar3.TabIndex = 13;
+			this.buttonGungkar3.Text = "गुँकार- ३";
+			this.toolTipChanakyaSymbols.SetToolTip(this.buttonGungkar3, "वैदिक चिह्न गुँकार");
+			this.buttonGungkar3.UseVisualStyleBackColor = true;
+			this.buttonGungkar3.Click += new System.EventHandler(this.buttonGungkar3_Click);
 			// 
 			// buttonNyubj
 			// 
@@ -878,17 +873,17 @@ namespace zenleTix.Symbols {
 			this.buttonNyubj.UseVisualStyleBackColor = true;
 			this.buttonNyubj.Click += new System.EventHandler(this.buttonNyubj_Click);
 			// 
-			// Gungkar2
+			// buttonGungkar2
 			// 
-			this.Gungkar2.AutoSize = true;
-			this.Gungkar2.Location = new System.Drawing.Point(121, 58);
-			this.Gungkar2.Name = "Gungkar2";
-			this.Gungkar2.Size = new System.Drawing.Size(60, 23);
-			this.Gungkar2.TabIndex = 11;
-			this.Gungkar2.Text = "गुँकार- २";
-			this.toolTipChanakyaSymbols.SetToolTip(this.Gungkar2, "वैदिक चिह्न गुँकार");
-			this.Gungkar2.UseVisualStyleBackColor = true;
-			this.Gungkar2.Click += new System.EventHandler(this.buttonGungkar2_Click);
+			this.buttonGungkar2.AutoSize = true;
+			this.buttonGungkar2.Location = new System.Drawing.Point(121, 58);
+			this.buttonGungkar2.Name = "buttonGungkar2";
+			this.buttonGungkar2.Size = new System.Drawing.Size(60, 23);
+			this.buttonGungkar2.TabIndex = 11;
+			this.buttonGungkar2.Text = "गुँकार- २";
+			this.toolTipChanakyaSymbols.SetToolTip(this.buttonGungkar2, "वैदिक चिह्न गुँकार");
+			this.buttonGungkar2.UseVisualStyleBackColor = true;
+			this.buttonGungkar2.Click += new System.EventHandler(this.buttonGungkar2_Click);
 			// 
 			// buttonGungkar1
 			// 
